@@ -1,0 +1,67 @@
+using System.Globalization;
+using Xunit;
+using eMesID = StringManager.eMesID;
+
+//	StringManager as a game script calls it, the player's language set per test
+public class StringManagerTests{
+	static void Language( string name ){
+		CultureInfo.CurrentUICulture = new CultureInfo( name );
+	}
+
+	[Fact]
+	public void GetMessage_GivesTextInPlayersLanguage(){
+		Language( "ja-JP" );
+		Assert.Equal( "くろこだま", StringManager.GetMessage( eMesID.M030_01 ) );
+		Language( "en-US" );
+		Assert.Equal( "Black Kodama", StringManager.GetMessage( eMesID.M030_01 ) );
+	}
+
+	[Fact]
+	public void GetMessage_OffsetStepsThroughRun(){
+		Language( "en-US" );
+		Assert.Equal( "Adjust SE and BGM", StringManager.GetMessage( eMesID.M002_06, 1 ) );
+		Assert.Equal( StringManager.GetMessage( eMesID.M002_07 ), StringManager.GetMessage( eMesID.M002_06, 1 ) );
+	}
+
+	[Fact]
+	public void GetMessage_AtOrPastMaxFallsBackToEntry0(){
+		Language( "ja-JP" );
+		Assert.Equal( StringManager.GetMessage( eMesID.M000_00 ), StringManager.GetMessage( eMesID.Max ) );
+		Language( "en-US" );
+		Assert.Equal( StringManager.GetMessage( eMesID.M000_00 ), StringManager.GetMessage( eMesID.M002_10B, 1 ) );
+	}
+
+	[Fact]
+	public void GetMessageItem_GivesLayoutOfLanguage(){
+		Language( "ja-JP" );
+		StringManager.MessageItem item = StringManager.GetMessageItem( eMesID.M009_01 );
+		Assert.Same( StringManager.MessageItemTable[ 1 ], item );
+		Language( "en-US" );
+		item = StringManager.GetMessageItem( eMesID.M009_01 );
+		Assert.Same( StringManager.MessageItemTable_en[ 1 ], item );
+		Assert.Equal( eMesID.M009_01, item.m_MessageID );
+		Assert.Equal( new float[]{ 2f, 0.75f, 0.5f, 0f, 0.5f, -8f }, new float[]{ item.m_SclX, item.m_ColG, item.m_BColR, item.m_BColG, item.m_BColA, item.m_Scroll } );
+		Assert.Equal( UnityEngine.TextAnchor.MiddleLeft, item.m_Anchor );
+	}
+
+	[Fact]
+	public void GetMessageItem_IdWithNoRowGetsRow0(){
+		Language( "ja-JP" );
+		Assert.Same( StringManager.MessageItemTable[ 0 ], StringManager.GetMessageItem( eMesID.M030_01 ) );
+		Language( "en-US" );
+		Assert.Same( StringManager.MessageItemTable_en[ 0 ], StringManager.GetMessageItem( eMesID.M030_01 ) );
+		Assert.Equal( eMesID.M000_00, StringManager.GetMessageItem( eMesID.M030_01 ).m_MessageID );
+	}
+
+	[Fact]
+	public void GetMessageLengthByte_CountsOutsideMarkup(){
+		Assert.Equal( 4, StringManager.GetMessageLengthByte( "ab" ) );
+		Assert.Equal( 4, StringManager.GetMessageLengthByte( "<i>a</i>" ) );
+		Assert.Equal( 0, StringManager.GetMessageLengthByte( "" ) );
+	}
+
+	[Fact]
+	public void GetMessageWidthByte_ScalesLength(){
+		Assert.Equal( 3.2f, StringManager.GetMessageWidthByte( "ab" ) );
+	}
+}
