@@ -538,7 +538,15 @@ public static class StringManager{
 
 		"新しいこだまとトモダチになったよ♪\n獲得♪\u3000{0}\nこだまの部屋で遊んでみよう！",
 		"こだまと更に仲良く なったよ♪\n獲得♪\u3000{0}\u3000⇒\u3000{1}\nこだまの部屋でまた遊んであげてね！",
-		"ゲームを終了しますか?"
+		"ゲームを終了しますか?",
+
+		// M002_00B～M002_10B (M002_00～M002_10の見出しと同じ)
+		"<color=\"red\">「お店」</color>の説明",
+		"<color=\"red\">「盆栽」</color>の説明",
+		"<color=\"red\">「こだま」</color>の説明",
+		"サウンド",
+		"マイクについて",
+		"お楽しみ"
 	};
 
 	/// <summary>
@@ -879,7 +887,15 @@ public static class StringManager{
 
 		"You've become friends with\na new Kodama!\nYou get\u3000{0}♪\nPlay with them in the Kodama Room!",
 		"You got closer to a Kodama!\nYou gain \u3000{0}⇒\u3000{1}♪!\nPlay with them in the\nKodama room again!",
-		"Exit Game?"
+		"Exit Game?",
+
+		// M002_00B～M002_10B (M002_00～M002_10の見出しと同じ)
+		"<color=\"red\">Shop</color>",
+		"<color=\"red\">Bonsai</color>",
+		"<color=\"red\">Kodama</color>",
+		"Sound",
+		"Microphone",
+		"Fun Things"
 	};
 
 	/// <summary>

@@ -31,6 +31,17 @@ public class StringManagerTests{
 		Assert.Equal( StringManager.GetMessage( eMesID.M000_00 ), StringManager.GetMessage( eMesID.M002_10B, 1 ) );
 	}
 
+	[Theory]
+	[InlineData( "ja-JP", "サウンド" )]
+	[InlineData( "en-US", "Sound" )]
+	public void GetMessage_EveryIdBelowMaxHasText( string language, string soundTitle ){
+		Language( language );
+		Assert.Equal( soundTitle, StringManager.GetMessage( eMesID.M002_06B ) );
+		for( int id = 0; id < (int)eMesID.Max; id++ ){
+			Assert.NotNull( StringManager.GetMessage( (eMesID)id ) );
+		}
+	}
+
 	[Fact]
 	public void GetMessageItem_GivesLayoutOfLanguage(){
 		Language( "ja-JP" );
