@@ -928,14 +928,14 @@ public static class StringManager{
 		}
 	}
 	/// <summary>
-	/// Returns the layout for id in the current language. The offset parameter is not used in the
-	/// lookup, so only the exact id is matched.
+	/// Returns the layout for id plus offset in the current language, so that it matches the text
+	/// that GetMessage gives for the same arguments.
 	/// </summary>
 	public static MessageItem GetMessageItem( eMesID id, int offset = 0 ){
 		if( SceneManager.IsLanguageJapan() ){
 			// This is a linear scan. If an id appears twice, the first entry wins.
 			for( int loop = 0; loop < MessageItemTable.Length; loop++ ){
-				if( MessageItemTable[ loop ].m_MessageID == id ){
+				if( MessageItemTable[ loop ].m_MessageID == id + offset ){
 					return MessageItemTable[ loop ];
 				}
 			}
@@ -946,7 +946,7 @@ public static class StringManager{
 			// The English table is searched separately, so a layout added to only one table leaves
 			// the other language on the M000_00 fallback.
 			for( int loop = 0; loop < MessageItemTable_en.Length; loop++ ){
-				if( MessageItemTable_en[ loop ].m_MessageID == id ){
+				if( MessageItemTable_en[ loop ].m_MessageID == id + offset ){
 					return MessageItemTable_en[ loop ];
 				}
 			}

@@ -55,6 +55,17 @@ public class StringManagerTests{
 		Assert.Equal( UnityEngine.TextAnchor.MiddleLeft, item.m_Anchor );
 	}
 
+	[Theory]
+	[InlineData( "ja-JP" )]
+	[InlineData( "en-US" )]
+	public void GetMessageItem_OffsetStepsThroughRun( string language ){
+		Language( language );
+		StringManager.MessageItem item = StringManager.GetMessageItem( eMesID.M002_06, 1 );
+		Assert.Equal( eMesID.M002_07, item.m_MessageID );
+		Assert.Equal( new float[]{ -18f, 28f, 1.5f }, new float[]{ item.m_PosX, item.m_PosY, item.m_SclX } );
+		Assert.Equal( UnityEngine.TextAnchor.UpperLeft, item.m_Anchor );
+	}
+
 	[Fact]
 	public void GetMessageItem_IdWithNoRowGetsRow0(){
 		Language( "ja-JP" );
