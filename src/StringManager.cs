@@ -969,18 +969,14 @@ public static class StringManager{
 		// example, "ab" gives 4.
 		byte[] data = System.Text.Encoding.Unicode.GetBytes(message);		//\0も数に入ってます
 		string cpy = System.Text.Encoding.Unicode.GetString(data);
-		// Only bytes seen outside a tag are counted.
+		// Only chars seen outside a tag are counted, 2 each.
 		int		ret = 0;
 		bool	flg = false;
-		// The scan works on raw bytes, not chars. Any byte equal to the code of '<' or '>'
-		// switches the tag state, whichever character it belongs to.
-		for(int i=0;i<data.Length;i++){
-			// The zero high byte of '<' is skipped because it falls inside the tag. The zero high
-			// byte of '>' comes after the flag clears, so each closing bracket adds 1. For
-			// example, "<i>a</i>" counts 1 + 2 + 1 = 4.
-			if(data[i]=='<')		flg = true;						//タグ始まり
-			else if(data[i]=='>')	flg = false;					//タグ終わり
-			else if(!flg)			ret++;							//文字であれば加算
+		// The scan works on chars, so markup is wholly left out. For example, "<i>a</i>" gives 2.
+		for(int i=0;i<cpy.Length;i++){
+			if(cpy[i]=='<')			flg = true;						//タグ始まり
+			else if(cpy[i]=='>')	flg = false;					//タグ終わり
+			else if(!flg)			ret += 2;						//文字であれば加算
 		}
 		// An empty string gives 0. An unclosed '<' drops everything after it from the count.
 		return ret;

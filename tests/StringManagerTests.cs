@@ -78,7 +78,9 @@ public class StringManagerTests{
 	[Fact]
 	public void GetMessageLengthByte_CountsOutsideMarkup(){
 		Assert.Equal( 4, StringManager.GetMessageLengthByte( "ab" ) );
-		Assert.Equal( 4, StringManager.GetMessageLengthByte( "<i>a</i>" ) );
+		Assert.Equal( 2, StringManager.GetMessageLengthByte( "<i>a</i>" ) );
+		// 焼 is U+713C, whose low byte is the code of '<'
+		Assert.Equal( 6, StringManager.GetMessageLengthByte( "日焼け" ) );
 		Assert.Equal( 0, StringManager.GetMessageLengthByte( "" ) );
 	}
 
