@@ -911,7 +911,7 @@ public static class StringManager{
 			// indexes the array directly.
 			if( (int)eMesID.Max <= (int)id + offset ){
 				// Entry 0 is the fallback text for an out-of-range request in Japanese.
-				return message[ (int)0 ];
+				return message[ 0 ];
 			}
 			// Indices below Max are used as they are, so this array must hold at least Max (317)
 			// entries for every id to resolve.
@@ -920,7 +920,7 @@ public static class StringManager{
 			// This is the same bounds rule as the Japanese branch, so both arrays must stay at
 			// least Max entries long.
 			if( (int)eMesID.Max <= (int)id + offset ){
-				return message_en[ (int)0 ];
+				return message_en[ 0 ];
 			}
 			// The English array is indexed with the same numbers as the Japanese one, so an entry
 			// added to one array needs a matching entry at the same position in the other.
