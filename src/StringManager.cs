@@ -28,7 +28,7 @@ public static class StringManager{
 	const string COLOR_FUCHSIA_START= "<color=\"fuchsia\">";
 	const string COLOR_GREEN_START	= "<color=\"green\">";
 	const string COLOR_GREY_START	= "<color=\"grey\">";
-	const string COLOR_LIGHTBLUe_START= "<color=\"lightblue\">";
+	const string COLOR_LIGHTBLUE_START= "<color=\"lightblue\">";
 	const string COLOR_LIME_START	= "<color=\"lime\">";
 	const string COLOR_MAGENTA_START= "<color=\"magenta\">";
 	const string COLOR_MAROON_START	= "<color=\"maroon\">";
