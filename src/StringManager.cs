@@ -967,16 +967,14 @@ public static class StringManager{
 	{
 		// UTF-16 gives every char two bytes, so plain ASCII text counts 2 per character. For
 		// example, "ab" gives 4.
-		byte[] data = System.Text.Encoding.Unicode.GetBytes(message);		//\0も数に入ってます
-		string cpy = System.Text.Encoding.Unicode.GetString(data);
 		// Only chars seen outside a tag are counted, 2 each.
 		int		ret = 0;
 		bool	flg = false;
 		// The scan works on chars, so markup is wholly left out. For example, "<i>a</i>" gives 2.
-		for(int i=0;i<cpy.Length;i++){
-			if(cpy[i]=='<')			flg = true;						//タグ始まり
-			else if(cpy[i]=='>')	flg = false;					//タグ終わり
-			else if(!flg)			ret += 2;						//文字であれば加算
+		for(int i=0;i<message.Length;i++){
+			if(message[i]=='<')			flg = true;						//タグ始まり
+			else if(message[i]=='>')	flg = false;					//タグ終わり
+			else if(!flg)				ret += 2;						//文字であれば加算
 		}
 		// An empty string gives 0. An unclosed '<' drops everything after it from the count.
 		return ret;
